@@ -31,7 +31,7 @@ public class Material { public Vector2 mainTextureOffset; }
 public class Component
 {
     public GameObject gameObject;
-    public Transform transform;
+    public Transform transform { get { return gameObject.transform; } }
 
     public T GetComponent<T>() where T : Component
     {
@@ -72,7 +72,6 @@ public class GameObject
     {
         T c = new T();
         c.gameObject = this;
-        c.transform = transform;
         components.Add(c);
         return c;
     }
